@@ -46,9 +46,11 @@ namespace Plugin.Extension.Tests
         logger.Error("Ошибка");
         logger.Information("Инфо");
         logger.Warning("Внимание");
+        logger.Fatal(exception, "Крах");
+        logger.Fatal("Крах");
       });
 
-      Assert.Equal(new[] { "Error: Ошибка 12,5 " + exception, "Error: Ошибка", "Info: Инфо", "Warn: Внимание" }, lines);
+      Assert.Equal(new[] { "Error: Ошибка 12,5 " + exception, "Error: Ошибка", "Info: Инфо", "Warn: Внимание", "Error: Крах " + exception, "Error: Крах" }, lines);
     }
   }
 }

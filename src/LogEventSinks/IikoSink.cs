@@ -28,13 +28,13 @@ namespace Plugin.Extension.LogEventSinks
     {
       var message = logEvent.RenderMessage(_formatProvider);
 
-      if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+      if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
       {
         Resto.Front.Api.PluginContext.Log.Error(message, logEvent.Exception);
         return;
       }
 
-      if (logEvent.Level == LogEventLevel.Error)
+      if (logEvent.Level >= LogEventLevel.Error)
       {
         Resto.Front.Api.PluginContext.Log.Error(message);
         return;
